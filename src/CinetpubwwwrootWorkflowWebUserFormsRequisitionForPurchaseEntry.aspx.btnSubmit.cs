@@ -590,7 +590,7 @@ namespace MIBERA
             // 
             this.databaseActivity3.CommandText = "WFL_REQUISITIONS_UPDATE";
             dynamicActivity_ConnectionString.ConnectionStringText = "Data Source=dbserver.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            dynamicActivity_ConnectionString.DatasourceType = MIBERA.Workflow.Data.DATASOURCETYPE.SQLSERVER;
+            dynamicActivity_ConnectionString.DatasourceType = MIBERA.Workflow.Data.DatasourceType.SQLSERVER;
             dynamicActivity_ConnectionString.Name = "";
             this.databaseActivity3.ConnectionString = dynamicActivity_ConnectionString;
             this.databaseActivity3.DataSet = null;
@@ -620,7 +620,7 @@ namespace MIBERA
             // 
             this.databaseActivity2.CommandText = "WFL_REQUISITIONS_RESET";
             dynamicActivity_ConnectionString2.ConnectionStringText = "Data Source=dbserver.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            dynamicActivity_ConnectionString2.DatasourceType = MIBERA.Workflow.Data.DATASOURCETYPE.SQLSERVER;
+            dynamicActivity_ConnectionString2.DatasourceType = MIBERA.Workflow.Data.DatasourceType.SQLSERVER;
             dynamicActivity_ConnectionString2.Name = "";
             this.databaseActivity2.ConnectionString = dynamicActivity_ConnectionString2;
             this.databaseActivity2.DataSet = null;
@@ -650,7 +650,7 @@ namespace MIBERA
             // 
             this.databaseActivity45.CommandText = "WFL_REQUISITIONS_UPDATE";
             dynamicActivity_ConnectionString3.ConnectionStringText = "Data Source=dbserver.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            dynamicActivity_ConnectionString3.DatasourceType = MIBERA.Workflow.Data.DATASOURCETYPE.SQLSERVER;
+            dynamicActivity_ConnectionString3.DatasourceType = MIBERA.Workflow.Data.DatasourceType.SQLSERVER;
             dynamicActivity_ConnectionString3.Name = "";
             this.databaseActivity45.ConnectionString = dynamicActivity_ConnectionString3;
             this.databaseActivity45.DataSet = null;
@@ -680,7 +680,7 @@ namespace MIBERA
             // 
             this.databaseActivity44.CommandText = "WFL_REQUISITIONS_RESET";
             dynamicActivity_ConnectionString4.ConnectionStringText = "Data Source=dbserver.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            dynamicActivity_ConnectionString4.DatasourceType = MIBERA.Workflow.Data.DATASOURCETYPE.SQLSERVER;
+            dynamicActivity_ConnectionString4.DatasourceType = MIBERA.Workflow.Data.DatasourceType.SQLSERVER;
             dynamicActivity_ConnectionString4.Name = "";
             this.databaseActivity44.ConnectionString = dynamicActivity_ConnectionString4;
             this.databaseActivity44.DataSet = null;
@@ -756,7 +756,7 @@ namespace MIBERA
             // 
             this.databaseActivity1.CommandText = "WFL_REQUISITIONS_UPDATE";
             dynamicActivity_ConnectionString1.ConnectionStringText = "Data Source=dbserver.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            dynamicActivity_ConnectionString1.DatasourceType = MIBERA.Workflow.Data.DATASOURCETYPE.SQLSERVER;
+            dynamicActivity_ConnectionString1.DatasourceType = MIBERA.Workflow.Data.DatasourceType.SQLSERVER;
             dynamicActivity_ConnectionString1.Name = "";
             this.databaseActivity1.ConnectionString = dynamicActivity_ConnectionString1;
             this.databaseActivity1.DataSet = null;
@@ -815,7 +815,7 @@ namespace MIBERA
             // 
             this.databaseActivity102.CommandText = "WFL_REQUISITIONS_UPDATE_NEW";
             dynamicActivity_ConnectionString5.ConnectionStringText = "DATA SOURCE=dbserver.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
-            dynamicActivity_ConnectionString5.DatasourceType = MIBERA.Workflow.Data.DATASOURCETYPE.SQLSERVER;
+            dynamicActivity_ConnectionString5.DatasourceType = MIBERA.Workflow.Data.DatasourceType.SQLSERVER;
             dynamicActivity_ConnectionString5.Name = "";
             this.databaseActivity102.ConnectionString = dynamicActivity_ConnectionString5;
             this.databaseActivity102.DataSet = null;
@@ -850,7 +850,7 @@ namespace MIBERA
             // 
             this.databaseActivity43.CommandText = "WFL_REQUISITIONS_UPDATE";
             dynamicActivity_ConnectionString6.ConnectionStringText = "Data Source=dbserver.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            dynamicActivity_ConnectionString6.DatasourceType = MIBERA.Workflow.Data.DATASOURCETYPE.SQLSERVER;
+            dynamicActivity_ConnectionString6.DatasourceType = MIBERA.Workflow.Data.DatasourceType.SQLSERVER;
             dynamicActivity_ConnectionString6.Name = "";
             this.databaseActivity43.ConnectionString = dynamicActivity_ConnectionString6;
             this.databaseActivity43.DataSet = null;

@@ -167,7 +167,7 @@ namespace MIBERA {
             this.databaseActivity19.SourceTable = null;
             this.databaseActivity17.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring1.ConnectionStringText = "Data Source=orclhost.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring1.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring1.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring1.Name = "";
             this.databaseActivity17.ConnectionString = connectionstring1;
             this.databaseActivity17.DataSet = null;
@@ -194,7 +194,7 @@ namespace MIBERA {
             this.databaseActivity17.SourceTable = null;
             this.databaseActivity16.CommandText = "WFL_REQUISITIONS_RESET";
             connectionstring2.ConnectionStringText = "Data Source=orclhost.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring2.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring2.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring2.Name = "";
             this.databaseActivity16.ConnectionString = connectionstring2;
             this.databaseActivity16.DataSet = null;
@@ -221,7 +221,7 @@ namespace MIBERA {
             this.databaseActivity16.SourceTable = null;
             this.databaseActivity13.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring3.ConnectionStringText = "Data Source=orclhost.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring3.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring3.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring3.Name = "";
             this.databaseActivity13.ConnectionString = connectionstring3;
             this.databaseActivity13.DataSet = null;
@@ -248,7 +248,7 @@ namespace MIBERA {
             this.databaseActivity13.SourceTable = null;
             this.databaseActivity12.CommandText = "WFL_REQUISITIONS_RESET";
             connectionstring4.ConnectionStringText = "Data Source=orclhost.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring4.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring4.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring4.Name = "";
             this.databaseActivity12.ConnectionString = connectionstring4;
             this.databaseActivity12.DataSet = null;
@@ -292,7 +292,7 @@ namespace MIBERA {
             this.rejectDocumentActivity20.Name = "rejectDocumentActivity20";
             this.databaseActivity24.CommandText = "WFL_REQUISITIONS_UPDATE_NEW";
             connectionstring5.ConnectionStringText = "DATA SOURCE=orclhost.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
-            connectionstring5.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring5.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring5.Name = "";
             this.databaseActivity24.ConnectionString = connectionstring5;
             this.databaseActivity24.DataSet = null;
@@ -324,7 +324,7 @@ namespace MIBERA {
             this.databaseActivity24.SourceTable = null;
             this.databaseActivity23.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring6.ConnectionStringText = "Data Source=orclhost.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring6.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring6.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring6.Name = "";
             this.databaseActivity23.ConnectionString = connectionstring6;
             this.databaseActivity23.DataSet = null;
@@ -373,7 +373,7 @@ namespace MIBERA {
             this.rejectDocumentActivity18.Name = "rejectDocumentActivity18";
             this.databaseActivity42.CommandText = "WFL_REQUISITIONS_UPDATE_NEW";
             connectionstring7.ConnectionStringText = "DATA SOURCE=orclhost.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
-            connectionstring7.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring7.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring7.Name = "";
             this.databaseActivity42.ConnectionString = connectionstring7;
             this.databaseActivity42.DataSet = null;
@@ -405,7 +405,7 @@ namespace MIBERA {
             this.databaseActivity42.SourceTable = null;
             this.databaseActivity47.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring8.ConnectionStringText = "Data Source=orclhost.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring8.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring8.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring8.Name = "";
             this.databaseActivity47.ConnectionString = connectionstring8;
             this.databaseActivity47.DataSet = null;
@@ -610,7 +610,7 @@ namespace MIBERA {
             this.eventDrivenActivity35.Name = "eventDrivenActivity35";
             this.databaseActivity11.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring9.ConnectionStringText = "Data Source=orclhost.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring9.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring9.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring9.Name = "";
             this.databaseActivity11.ConnectionString = connectionstring9;
             this.databaseActivity11.DataSet = null;
@@ -637,7 +637,7 @@ namespace MIBERA {
             this.databaseActivity11.SourceTable = null;
             this.databaseActivity8.CommandText = "WFL_REQUISITIONS_RESET";
             connectionstring10.ConnectionStringText = "Data Source=orclhost.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring10.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring10.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring10.Name = "";
             this.databaseActivity8.ConnectionString = connectionstring10;
             this.databaseActivity8.DataSet = null;
@@ -664,7 +664,7 @@ namespace MIBERA {
             this.databaseActivity8.SourceTable = null;
             this.databaseActivity9.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring11.ConnectionStringText = "Data Source=orclhost.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring11.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring11.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring11.Name = "";
             this.databaseActivity9.ConnectionString = connectionstring11;
             this.databaseActivity9.DataSet = null;
@@ -688,7 +688,7 @@ namespace MIBERA {
             this.databaseActivity9.SourceTable = null;
             this.databaseActivity6.CommandText = "WFL_REQUISITIONS_RESET";
             connectionstring12.ConnectionStringText = "Data Source=orclhost.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring12.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring12.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring12.Name = "";
             this.databaseActivity6.ConnectionString = connectionstring12;
             this.databaseActivity6.DataSet = null;
@@ -702,8 +702,8 @@ namespace MIBERA {
             workflowparameterbinding54.Value = ((object)("0"));
             workflowparameterbinding55.ParameterName = "P_NOTE";
             workflowparameterbinding55.Value = ((object)("null"));
-            activityBind25.Name = "managerActivity2";
-            activityBind25.Path = "ManagerUserName";
+            activityBind25.Name = "positionActivity1";
+            activityBind25.Path = "UserName";
             workflowparameterbinding56.ParameterName = "P_USERNAME";
             workflowparameterbinding56.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activityBind25);
             this.databaseActivity6.ParameterBindings.Add(workflowparameterbinding53);
@@ -715,7 +715,7 @@ namespace MIBERA {
             this.terminateActivity45.Name = "terminateActivity45";
             this.databaseActivity128.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring13.ConnectionStringText = "Data Source=orclhost.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring13.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring13.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring13.Name = "";
             this.databaseActivity128.ConnectionString = connectionstring13;
             this.databaseActivity128.DataSet = null;
@@ -745,7 +745,7 @@ namespace MIBERA {
             this.rejectDocumentActivity37.Name = "rejectDocumentActivity37";
             this.databaseActivity127.CommandText = "WFL_REQUISITIONS_UPDATE_NEW";
             connectionstring14.ConnectionStringText = "DATA SOURCE=orclhost.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
-            connectionstring14.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring14.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring14.Name = "";
             this.databaseActivity127.ConnectionString = connectionstring14;
             this.databaseActivity127.DataSet = null;
@@ -777,7 +777,7 @@ namespace MIBERA {
             this.databaseActivity127.SourceTable = null;
             this.databaseActivity126.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring15.ConnectionStringText = "Data Source=orclhost.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring15.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring15.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring15.Name = "";
             this.databaseActivity126.ConnectionString = connectionstring15;
             this.databaseActivity126.DataSet = null;
@@ -810,7 +810,7 @@ namespace MIBERA {
             this.terminateActivity43.Name = "terminateActivity43";
             this.databaseActivity122.CommandText = "WFL_REQUISITIONS_UPDATE";
             connectionstring16.ConnectionStringText = "Data Source=orclhost.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring16.DatasourceType = MIBERA.Workflow.Data.Datasources.Odbc;
+            connectionstring16.DatasourceType = MIBERA.Workflow.Data.DatasourceType.Odbc;
             connectionstring16.Name = "";
             this.databaseActivity122.ConnectionString = connectionstring16;
             this.databaseActivity122.DataSet = null;

@@ -2,7 +2,6 @@
 
 namespace MIBERA {
     
-    [System.Workflow.ComponentModel.Compiler.WorkflowMarkupSourceAttribute("C:\\inetpub\\wwwroot\\Workflow\\Runtime\\CurrentWorkflows\\CinetpubwwwrootWorkflowWebUserFormsRequisitionForPurchaseEntry6f99d8eb4acbad04dbde.aspx.btnSubmit.xoml", "E6A5CE347F5DC5731B6A5E0D6DC7AEFA")]
     public partial class MyWorkflow : MIBERA.Workflow.Activities.SquentialWF {
         
         /// <summary>

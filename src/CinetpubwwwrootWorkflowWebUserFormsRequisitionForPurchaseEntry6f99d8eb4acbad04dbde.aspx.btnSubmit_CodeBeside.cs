@@ -2,7 +2,6 @@ namespace MIBERA
 {
 	using System;
 	using System.Workflow.ComponentModel;
-	using System.Workflow.ComponentModel.Design;
 	using MIBERA.Workflow.Activities;
 	using System.Data;
 	using System.Workflow.Activities;

@@ -1,14 +1,10 @@
 namespace MIBERA
 {
     using System.Data;
-    using System.Data.OleDb;
-    using System.Data.SqlClient;
     using System.Workflow.Activities;
     using System.Workflow.Activities.Rules;
     using System.Workflow.ComponentModel;
     using System.Workflow.ComponentModel.Compiler;
-    using System.Workflow.ComponentModel.Serialization;
-    using System.Workflow.ComponentModel.Design;
     using MIBERA.Workflow;
     using MIBERA.Workflow.Data;
     using MIBERA.Workflow.DocumentBase;
