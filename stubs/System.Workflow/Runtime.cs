@@ -196,6 +196,14 @@ namespace System.Workflow.Runtime
 
 		public WorkflowRuntime WorkflowRuntime { get; private set; }
 
+		/// <summary>
+		/// The root activity of this instance.
+		/// </summary>
+		public Activity GetWorkflowDefinition()
+		{
+			return root;
+		}
+
 		public void Start()
 		{
 			WorkflowRuntime.Started(this);
