@@ -179,11 +179,7 @@ namespace System.Workflow.Activities.Rules
 
 		public override bool Evaluate(Activity activity, IServiceProvider provider)
 		{
-			Activity root = activity;
-			while (root.Parent != null)
-			{
-				root = root.Parent;
-			}
+			Activity root = activity.Root;
 			XDocument rules = definitions.GetOrAdd(root.GetType(), Load);
 			XElement condition = rules.Descendants().FirstOrDefault(e => e.Name.LocalName == "RuleExpressionCondition" && (string)e.Attribute("Name") == ConditionName);
 			if (condition == null)

@@ -86,11 +86,7 @@ namespace System.Workflow.ComponentModel
 		/// </summary>
 		public object GetRuntimeValue(Activity activity)
 		{
-			Activity root = activity;
-			while (root.Parent != null)
-			{
-				root = root.Parent;
-			}
+			Activity root = activity.Root;
 			Activity source = Find(root);
 			if (source == null)
 			{
@@ -138,6 +134,14 @@ namespace System.Workflow.ComponentModel
 		public bool Enabled { get; set; }
 
 		public CompositeActivity Parent { get; internal set; }
+
+		internal Activity Root
+		{
+			get
+			{
+				return Parent == null ? this : Parent.Root;
+			}
+		}
 
 		protected internal virtual ActivityExecutionStatus Execute(ActivityExecutionContext executionContext)
 		{
