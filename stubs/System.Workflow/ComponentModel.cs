@@ -11,13 +11,10 @@ namespace System.Workflow.ComponentModel
 	{
 		static readonly HashSet<string> registered = new HashSet<string>();
 
-		DependencyProperty(string name, Type propertyType)
+		DependencyProperty(Type propertyType)
 		{
-			Name = name;
 			PropertyType = propertyType;
 		}
-
-		public string Name { get; private set; }
 
 		public Type PropertyType { get; private set; }
 
@@ -30,7 +27,7 @@ namespace System.Workflow.ComponentModel
 					throw new ArgumentException("The property " + name + " is already registered on " + ownerType.FullName + ".");
 				}
 			}
-			return new DependencyProperty(name, propertyType);
+			return new DependencyProperty(propertyType);
 		}
 	}
 
