@@ -18,6 +18,12 @@ namespace MIBERA.Example
 	{
 		public static void Main(string[] args)
 		{
+			if (args.Length == 0 || Array.FindIndex(args, 1, arg => !arg.Contains("=")) >= 0)
+			{
+				Console.Error.WriteLine("usage: INITIATOR [FIELD=VALUE ...], then one approve or reject a line");
+				Environment.ExitCode = 2;
+				return;
+			}
 			foreach (string name in new[] { "SQLSERVER", "Odbc", "Oracle" })
 			{
 				DbProviderFactories.RegisterFactory(name, MySqlConnectorFactory.Instance);
