@@ -600,7 +600,7 @@ namespace MIBERA
             activitybind1.Name = "MyWorkflow";
             activitybind1.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding1.ParameterName = "P_ID";
-            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind1);
             workflowparameterbinding2.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding2.Value = "4";
             workflowparameterbinding3.ParameterName = "P_NOTE";
@@ -608,7 +608,7 @@ namespace MIBERA
             activitybind11.Name = "managerActivity2";
             activitybind11.Path = "ManagerUserName";
             workflowparameterbinding13.ParameterName = "P_USERNAME";
-            workflowparameterbinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind11)));
+            workflowparameterbinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind11);
             this.databaseActivity3.ParameterBindings.Add(workflowparameterbinding1);
             this.databaseActivity3.ParameterBindings.Add(workflowparameterbinding2);
             this.databaseActivity3.ParameterBindings.Add(workflowparameterbinding3);
@@ -630,7 +630,7 @@ namespace MIBERA
             activitybind2.Name = "MyWorkflow";
             activitybind2.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding4.ParameterName = "P_ID";
-            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind2);
             workflowparameterbinding5.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding5.Value = "0";
             workflowparameterbinding6.ParameterName = "P_NOTE";
@@ -638,7 +638,7 @@ namespace MIBERA
             activitybind12.Name = "managerActivity2";
             activitybind12.Path = "ManagerUserName";
             workflowparameterbinding14.ParameterName = "P_USERNAME";
-            workflowparameterbinding14.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind12)));
+            workflowparameterbinding14.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind12);
             this.databaseActivity2.ParameterBindings.Add(workflowparameterbinding4);
             this.databaseActivity2.ParameterBindings.Add(workflowparameterbinding5);
             this.databaseActivity2.ParameterBindings.Add(workflowparameterbinding6);
@@ -660,7 +660,7 @@ namespace MIBERA
             activitybind3.Name = "MyWorkflow";
             activitybind3.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding7.ParameterName = "P_ID";
-            workflowparameterbinding7.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            workflowparameterbinding7.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind3);
             workflowparameterbinding8.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding8.Value = "4";
             workflowparameterbinding9.ParameterName = "P_NOTE";
@@ -668,7 +668,7 @@ namespace MIBERA
             activitybind13.Name = "employeeActivity21";
             activitybind13.Path = "UserName";
             workflowparameterbinding15.ParameterName = "P_USERNAME";
-            workflowparameterbinding15.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind13)));
+            workflowparameterbinding15.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind13);
             this.databaseActivity45.ParameterBindings.Add(workflowparameterbinding7);
             this.databaseActivity45.ParameterBindings.Add(workflowparameterbinding8);
             this.databaseActivity45.ParameterBindings.Add(workflowparameterbinding9);
@@ -690,7 +690,7 @@ namespace MIBERA
             activitybind4.Name = "MyWorkflow";
             activitybind4.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding10.ParameterName = "P_ID";
-            workflowparameterbinding10.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            workflowparameterbinding10.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind4);
             workflowparameterbinding11.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding11.Value = "0";
             workflowparameterbinding12.ParameterName = "P_NOTE";
@@ -698,7 +698,7 @@ namespace MIBERA
             activitybind14.Name = "managerActivity2";
             activitybind14.Path = "ManagerUserName";
             workflowparameterbinding16.ParameterName = "P_USERNAME";
-            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind14)));
+            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind14);
             this.databaseActivity44.ParameterBindings.Add(workflowparameterbinding10);
             this.databaseActivity44.ParameterBindings.Add(workflowparameterbinding11);
             this.databaseActivity44.ParameterBindings.Add(workflowparameterbinding12);
@@ -765,7 +765,7 @@ namespace MIBERA
             activitybind5.Name = "MyWorkflow";
             activitybind5.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding17.ParameterName = "P_ID";
-            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind5)));
+            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind5);
             workflowparameterbinding18.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding18.Value = "1";
             workflowparameterbinding19.ParameterName = "P_NOTE";
@@ -773,7 +773,7 @@ namespace MIBERA
             activitybind15.Name = "managerActivity1";
             activitybind15.Path = "ManagerUserName";
             workflowparameterbinding20.ParameterName = "P_USERNAME";
-            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind15)));
+            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind15);
             this.databaseActivity1.ParameterBindings.Add(workflowparameterbinding17);
             this.databaseActivity1.ParameterBindings.Add(workflowparameterbinding18);
             this.databaseActivity1.ParameterBindings.Add(workflowparameterbinding19);
@@ -830,13 +830,13 @@ namespace MIBERA
             activitybind16.Name = "MyWorkflow";
             activitybind16.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding24.ParameterName = "P_ID";
-            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind16)));
+            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind16);
             workflowparameterbinding25.ParameterName = "P_STP_ID";
             workflowparameterbinding25.Value = "6";
             activitybind17.Name = "employeeActivity21";
             activitybind17.Path = "UserName";
             workflowparameterbinding26.ParameterName = "P_USERNAME";
-            workflowparameterbinding26.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind17)));
+            workflowparameterbinding26.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind17);
             this.databaseActivity102.ParameterBindings.Add(workflowparameterbinding21);
             this.databaseActivity102.ParameterBindings.Add(workflowparameterbinding22);
             this.databaseActivity102.ParameterBindings.Add(workflowparameterbinding23);

@@ -162,7 +162,7 @@ namespace MIBERA
             activitybind1.Name = "MyWorkflow";
             activitybind1.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding1.ParameterName = "P_ID";
-            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind1);
             workflowparameterbinding2.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding2.Value = "1";
             workflowparameterbinding3.ParameterName = "P_NOTE";
@@ -170,7 +170,7 @@ namespace MIBERA
             activitybind2.Name = "employeeActivity21";
             activitybind2.Path = "UserName";
             workflowparameterbinding4.ParameterName = "P_USERNAME";
-            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind2);
             this.databaseActivity43.ParameterBindings.Add(workflowparameterbinding1);
             this.databaseActivity43.ParameterBindings.Add(workflowparameterbinding2);
             this.databaseActivity43.ParameterBindings.Add(workflowparameterbinding3);
@@ -221,7 +221,7 @@ namespace MIBERA
             activitybind3.Name = "MyWorkflow";
             activitybind3.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding5.ParameterName = "P_ID";
-            workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind3);
             workflowparameterbinding6.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding6.Value = "4";
             workflowparameterbinding7.ParameterName = "P_NOTE";
@@ -229,7 +229,7 @@ namespace MIBERA
             activitybind4.Name = "employeeActivity14";
             activitybind4.Path = "UserName";
             workflowparameterbinding8.ParameterName = "P_USERNAME";
-            workflowparameterbinding8.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            workflowparameterbinding8.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind4);
             this.databaseActivity31.ParameterBindings.Add(workflowparameterbinding5);
             this.databaseActivity31.ParameterBindings.Add(workflowparameterbinding6);
             this.databaseActivity31.ParameterBindings.Add(workflowparameterbinding7);
@@ -249,7 +249,7 @@ namespace MIBERA
             activitybind5.Name = "MyWorkflow";
             activitybind5.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding9.ParameterName = "P_ID";
-            workflowparameterbinding9.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind5)));
+            workflowparameterbinding9.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind5);
             workflowparameterbinding10.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding10.Value = "0";
             workflowparameterbinding11.ParameterName = "P_NOTE";
@@ -257,7 +257,7 @@ namespace MIBERA
             activitybind6.Name = "employeeActivity14";
             activitybind6.Path = "UserName";
             workflowparameterbinding12.ParameterName = "P_USERNAME";
-            workflowparameterbinding12.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind6)));
+            workflowparameterbinding12.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind6);
             this.databaseActivity30.ParameterBindings.Add(workflowparameterbinding9);
             this.databaseActivity30.ParameterBindings.Add(workflowparameterbinding10);
             this.databaseActivity30.ParameterBindings.Add(workflowparameterbinding11);
@@ -281,7 +281,7 @@ namespace MIBERA
             activitybind7.Name = "MyWorkflow";
             activitybind7.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding13.ParameterName = "P_ID";
-            workflowparameterbinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind7)));
+            workflowparameterbinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind7);
             workflowparameterbinding14.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding14.Value = "4";
             workflowparameterbinding15.ParameterName = "P_NOTE";
@@ -289,7 +289,7 @@ namespace MIBERA
             activitybind8.Name = "employeeActivity9";
             activitybind8.Path = "UserName";
             workflowparameterbinding16.ParameterName = "P_USERNAME";
-            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind8)));
+            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind8);
             this.databaseActivity26.ParameterBindings.Add(workflowparameterbinding13);
             this.databaseActivity26.ParameterBindings.Add(workflowparameterbinding14);
             this.databaseActivity26.ParameterBindings.Add(workflowparameterbinding15);
@@ -309,7 +309,7 @@ namespace MIBERA
             activitybind9.Name = "MyWorkflow";
             activitybind9.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding17.ParameterName = "P_ID";
-            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind9)));
+            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind9);
             workflowparameterbinding18.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding18.Value = "0";
             workflowparameterbinding19.ParameterName = "P_NOTE";
@@ -317,7 +317,7 @@ namespace MIBERA
             activitybind10.Name = "employeeActivity9";
             activitybind10.Path = "UserName";
             workflowparameterbinding20.ParameterName = "P_USERNAME";
-            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind10)));
+            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind10);
             this.databaseActivity25.ParameterBindings.Add(workflowparameterbinding17);
             this.databaseActivity25.ParameterBindings.Add(workflowparameterbinding18);
             this.databaseActivity25.ParameterBindings.Add(workflowparameterbinding19);
@@ -352,13 +352,13 @@ namespace MIBERA
             activitybind11.Name = "MyWorkflow";
             activitybind11.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding24.ParameterName = "P_ID";
-            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind11)));
+            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind11);
             workflowparameterbinding25.ParameterName = "P_STP_ID";
             workflowparameterbinding25.Value = "6";
             activitybind12.Name = "employeeActivity8";
             activitybind12.Path = "UserName";
             workflowparameterbinding26.ParameterName = "P_USERNAME";
-            workflowparameterbinding26.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind12)));
+            workflowparameterbinding26.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind12);
             this.databaseActivity103.ParameterBindings.Add(workflowparameterbinding21);
             this.databaseActivity103.ParameterBindings.Add(workflowparameterbinding22);
             this.databaseActivity103.ParameterBindings.Add(workflowparameterbinding23);
@@ -386,7 +386,7 @@ namespace MIBERA
             activitybind13.Name = "MyWorkflow";
             activitybind13.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding27.ParameterName = "P_ID";
-            workflowparameterbinding27.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind13)));
+            workflowparameterbinding27.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind13);
             workflowparameterbinding28.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding28.Value = "4";
             workflowparameterbinding29.ParameterName = "P_NOTE";
@@ -394,7 +394,7 @@ namespace MIBERA
             activitybind14.Name = "managerActivity3";
             activitybind14.Path = "ManagerUserName";
             workflowparameterbinding30.ParameterName = "P_USERNAME";
-            workflowparameterbinding30.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind14)));
+            workflowparameterbinding30.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind14);
             this.databaseActivity59.ParameterBindings.Add(workflowparameterbinding27);
             this.databaseActivity59.ParameterBindings.Add(workflowparameterbinding28);
             this.databaseActivity59.ParameterBindings.Add(workflowparameterbinding29);
@@ -414,7 +414,7 @@ namespace MIBERA
             activitybind15.Name = "MyWorkflow";
             activitybind15.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding31.ParameterName = "P_ID";
-            workflowparameterbinding31.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind15)));
+            workflowparameterbinding31.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind15);
             workflowparameterbinding32.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding32.Value = "0";
             workflowparameterbinding33.ParameterName = "P_NOTE";
@@ -422,7 +422,7 @@ namespace MIBERA
             activitybind16.Name = "managerActivity3";
             activitybind16.Path = "ManagerUserName";
             workflowparameterbinding34.ParameterName = "P_USERNAME";
-            workflowparameterbinding34.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind16)));
+            workflowparameterbinding34.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind16);
             this.databaseActivity55.ParameterBindings.Add(workflowparameterbinding31);
             this.databaseActivity55.ParameterBindings.Add(workflowparameterbinding32);
             this.databaseActivity55.ParameterBindings.Add(workflowparameterbinding33);
@@ -441,7 +441,7 @@ namespace MIBERA
             this.managerActivity1.ManagerUserName = null;
             this.managerActivity1.Name = "managerActivity1";
             this.managerActivity1.Position = "342-Department Manager";
-            this.managerActivity1.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind17)));
+            this.managerActivity1.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind17);
             // listenActivity21
             this.listenActivity21.Activities.Add(this.eventDrivenActivity41);
             this.listenActivity21.Activities.Add(this.eventDrivenActivity42);
@@ -479,13 +479,13 @@ namespace MIBERA
             activitybind18.Name = "MyWorkflow";
             activitybind18.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding38.ParameterName = "P_ID";
-            workflowparameterbinding38.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind18)));
+            workflowparameterbinding38.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind18);
             workflowparameterbinding39.ParameterName = "P_STP_ID";
             workflowparameterbinding39.Value = "6";
             activitybind19.Name = "employeeActivity20";
             activitybind19.Path = "UserName";
             workflowparameterbinding40.ParameterName = "P_USERNAME";
-            workflowparameterbinding40.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind19)));
+            workflowparameterbinding40.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind19);
             this.databaseActivity46.ParameterBindings.Add(workflowparameterbinding35);
             this.databaseActivity46.ParameterBindings.Add(workflowparameterbinding36);
             this.databaseActivity46.ParameterBindings.Add(workflowparameterbinding37);
@@ -507,7 +507,7 @@ namespace MIBERA
             activitybind20.Name = "MyWorkflow";
             activitybind20.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding41.ParameterName = "P_ID";
-            workflowparameterbinding41.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind20)));
+            workflowparameterbinding41.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind20);
             workflowparameterbinding42.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding42.Value = "1";
             workflowparameterbinding43.ParameterName = "P_NOTE";
@@ -515,7 +515,7 @@ namespace MIBERA
             activitybind21.Name = "employeeActivity20";
             activitybind21.Path = "UserName";
             workflowparameterbinding44.ParameterName = "P_USERNAME";
-            workflowparameterbinding44.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind21)));
+            workflowparameterbinding44.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind21);
             this.databaseActivity101.ParameterBindings.Add(workflowparameterbinding41);
             this.databaseActivity101.ParameterBindings.Add(workflowparameterbinding42);
             this.databaseActivity101.ParameterBindings.Add(workflowparameterbinding43);
@@ -598,7 +598,7 @@ namespace MIBERA
             activitybind22.Name = "MyWorkflow";
             activitybind22.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding45.ParameterName = "P_ID";
-            workflowparameterbinding45.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind22)));
+            workflowparameterbinding45.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind22);
             workflowparameterbinding46.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding46.Value = "4";
             workflowparameterbinding47.ParameterName = "P_NOTE";
@@ -606,7 +606,7 @@ namespace MIBERA
             activitybind23.Name = "employeeActivity27";
             activitybind23.Path = "UserName";
             workflowparameterbinding48.ParameterName = "P_USERNAME";
-            workflowparameterbinding48.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind23)));
+            workflowparameterbinding48.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind23);
             this.databaseActivity120.ParameterBindings.Add(workflowparameterbinding45);
             this.databaseActivity120.ParameterBindings.Add(workflowparameterbinding46);
             this.databaseActivity120.ParameterBindings.Add(workflowparameterbinding47);
@@ -626,7 +626,7 @@ namespace MIBERA
             activitybind24.Name = "MyWorkflow";
             activitybind24.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding49.ParameterName = "P_ID";
-            workflowparameterbinding49.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind24)));
+            workflowparameterbinding49.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind24);
             workflowparameterbinding50.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding50.Value = "0";
             workflowparameterbinding51.ParameterName = "P_NOTE";
@@ -634,7 +634,7 @@ namespace MIBERA
             activitybind25.Name = "employeeActivity27";
             activitybind25.Path = "UserName";
             workflowparameterbinding52.ParameterName = "P_USERNAME";
-            workflowparameterbinding52.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind25)));
+            workflowparameterbinding52.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind25);
             this.databaseActivity119.ParameterBindings.Add(workflowparameterbinding49);
             this.databaseActivity119.ParameterBindings.Add(workflowparameterbinding50);
             this.databaseActivity119.ParameterBindings.Add(workflowparameterbinding51);
@@ -654,7 +654,7 @@ namespace MIBERA
             activitybind26.Name = "MyWorkflow";
             activitybind26.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding53.ParameterName = "P_ID";
-            workflowparameterbinding53.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind26)));
+            workflowparameterbinding53.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind26);
             workflowparameterbinding54.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding54.Value = "4";
             workflowparameterbinding55.ParameterName = "P_NOTE";
@@ -662,7 +662,7 @@ namespace MIBERA
             activitybind27.Name = "managerActivity12";
             activitybind27.Path = "ManagerUserName";
             workflowparameterbinding56.ParameterName = "P_USERNAME";
-            workflowparameterbinding56.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind27)));
+            workflowparameterbinding56.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind27);
             this.databaseActivity116.ParameterBindings.Add(workflowparameterbinding53);
             this.databaseActivity116.ParameterBindings.Add(workflowparameterbinding54);
             this.databaseActivity116.ParameterBindings.Add(workflowparameterbinding55);
@@ -682,7 +682,7 @@ namespace MIBERA
             activitybind28.Name = "MyWorkflow";
             activitybind28.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding57.ParameterName = "P_ID";
-            workflowparameterbinding57.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind28)));
+            workflowparameterbinding57.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind28);
             workflowparameterbinding58.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding58.Value = "0";
             workflowparameterbinding59.ParameterName = "P_NOTE";
@@ -690,7 +690,7 @@ namespace MIBERA
             activitybind29.Name = "managerActivity12";
             activitybind29.Path = "ManagerUserName";
             workflowparameterbinding60.ParameterName = "P_USERNAME";
-            workflowparameterbinding60.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind29)));
+            workflowparameterbinding60.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind29);
             this.databaseActivity115.ParameterBindings.Add(workflowparameterbinding57);
             this.databaseActivity115.ParameterBindings.Add(workflowparameterbinding58);
             this.databaseActivity115.ParameterBindings.Add(workflowparameterbinding59);
@@ -725,13 +725,13 @@ namespace MIBERA
             activitybind30.Name = "MyWorkflow";
             activitybind30.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding64.ParameterName = "P_ID";
-            workflowparameterbinding64.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind30)));
+            workflowparameterbinding64.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind30);
             workflowparameterbinding65.ParameterName = "P_STP_ID";
             workflowparameterbinding65.Value = "6";
             activitybind31.Name = "employeeActivity23";
             activitybind31.Path = "UserName";
             workflowparameterbinding66.ParameterName = "P_USERNAME";
-            workflowparameterbinding66.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind31)));
+            workflowparameterbinding66.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind31);
             this.databaseActivity112.ParameterBindings.Add(workflowparameterbinding61);
             this.databaseActivity112.ParameterBindings.Add(workflowparameterbinding62);
             this.databaseActivity112.ParameterBindings.Add(workflowparameterbinding63);
@@ -759,7 +759,7 @@ namespace MIBERA
             activitybind32.Name = "MyWorkflow";
             activitybind32.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding67.ParameterName = "P_ID";
-            workflowparameterbinding67.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind32)));
+            workflowparameterbinding67.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind32);
             workflowparameterbinding68.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding68.Value = "4";
             workflowparameterbinding69.ParameterName = "P_NOTE";
@@ -767,7 +767,7 @@ namespace MIBERA
             activitybind33.Name = "employeeActivity24";
             activitybind33.Path = "UserName";
             workflowparameterbinding70.ParameterName = "P_USERNAME";
-            workflowparameterbinding70.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind33)));
+            workflowparameterbinding70.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind33);
             this.databaseActivity58.ParameterBindings.Add(workflowparameterbinding67);
             this.databaseActivity58.ParameterBindings.Add(workflowparameterbinding68);
             this.databaseActivity58.ParameterBindings.Add(workflowparameterbinding69);
@@ -787,7 +787,7 @@ namespace MIBERA
             activitybind34.Name = "MyWorkflow";
             activitybind34.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding71.ParameterName = "P_ID";
-            workflowparameterbinding71.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind34)));
+            workflowparameterbinding71.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind34);
             workflowparameterbinding72.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding72.Value = "0";
             workflowparameterbinding73.ParameterName = "P_NOTE";
@@ -795,7 +795,7 @@ namespace MIBERA
             activitybind35.Name = "employeeActivity24";
             activitybind35.Path = "UserName";
             workflowparameterbinding74.ParameterName = "P_USERNAME";
-            workflowparameterbinding74.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind35)));
+            workflowparameterbinding74.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind35);
             this.databaseActivity57.ParameterBindings.Add(workflowparameterbinding71);
             this.databaseActivity57.ParameterBindings.Add(workflowparameterbinding72);
             this.databaseActivity57.ParameterBindings.Add(workflowparameterbinding73);
@@ -815,7 +815,7 @@ namespace MIBERA
             activitybind36.Name = "MyWorkflow";
             activitybind36.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding75.ParameterName = "P_ID";
-            workflowparameterbinding75.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind36)));
+            workflowparameterbinding75.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind36);
             workflowparameterbinding76.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding76.Value = "4";
             workflowparameterbinding77.ParameterName = "P_NOTE";
@@ -823,7 +823,7 @@ namespace MIBERA
             activitybind37.Name = "employeeActivity6";
             activitybind37.Path = "UserName";
             workflowparameterbinding78.ParameterName = "P_USERNAME";
-            workflowparameterbinding78.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind37)));
+            workflowparameterbinding78.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind37);
             this.databaseActivity79.ParameterBindings.Add(workflowparameterbinding75);
             this.databaseActivity79.ParameterBindings.Add(workflowparameterbinding76);
             this.databaseActivity79.ParameterBindings.Add(workflowparameterbinding77);
@@ -843,7 +843,7 @@ namespace MIBERA
             activitybind38.Name = "MyWorkflow";
             activitybind38.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding79.ParameterName = "P_ID";
-            workflowparameterbinding79.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind38)));
+            workflowparameterbinding79.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind38);
             workflowparameterbinding80.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding80.Value = "0";
             workflowparameterbinding81.ParameterName = "P_NOTE";
@@ -851,7 +851,7 @@ namespace MIBERA
             activitybind39.Name = "employeeActivity6";
             activitybind39.Path = "UserName";
             workflowparameterbinding82.ParameterName = "P_USERNAME";
-            workflowparameterbinding82.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind39)));
+            workflowparameterbinding82.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind39);
             this.databaseActivity78.ParameterBindings.Add(workflowparameterbinding79);
             this.databaseActivity78.ParameterBindings.Add(workflowparameterbinding80);
             this.databaseActivity78.ParameterBindings.Add(workflowparameterbinding81);
@@ -886,13 +886,13 @@ namespace MIBERA
             activitybind40.Name = "MyWorkflow";
             activitybind40.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding86.ParameterName = "P_ID";
-            workflowparameterbinding86.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind40)));
+            workflowparameterbinding86.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind40);
             workflowparameterbinding87.ParameterName = "P_STP_ID";
             workflowparameterbinding87.Value = "6";
             activitybind41.Name = "employeeActivity22";
             activitybind41.Path = "UserName";
             workflowparameterbinding88.ParameterName = "P_USERNAME";
-            workflowparameterbinding88.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind41)));
+            workflowparameterbinding88.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind41);
             this.databaseActivity82.ParameterBindings.Add(workflowparameterbinding83);
             this.databaseActivity82.ParameterBindings.Add(workflowparameterbinding84);
             this.databaseActivity82.ParameterBindings.Add(workflowparameterbinding85);

@@ -204,7 +204,7 @@ namespace MIBERA
             activitybind1.Name = "MyWorkflow";
             activitybind1.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding1.ParameterName = "P_ID";
-            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind1);
             workflowparameterbinding2.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding2.Value = "4";
             workflowparameterbinding3.ParameterName = "P_NOTE";
@@ -212,7 +212,7 @@ namespace MIBERA
             activitybind2.Name = "employeeActivity16";
             activitybind2.Path = "UserName";
             workflowparameterbinding4.ParameterName = "P_USERNAME";
-            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind2);
             this.databaseActivity50.ParameterBindings.Add(workflowparameterbinding1);
             this.databaseActivity50.ParameterBindings.Add(workflowparameterbinding2);
             this.databaseActivity50.ParameterBindings.Add(workflowparameterbinding3);
@@ -232,7 +232,7 @@ namespace MIBERA
             activitybind3.Name = "MyWorkflow";
             activitybind3.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding5.ParameterName = "P_ID";
-            workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind3);
             workflowparameterbinding6.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding6.Value = "0";
             workflowparameterbinding7.ParameterName = "P_NOTE";
@@ -240,7 +240,7 @@ namespace MIBERA
             activitybind4.Name = "employeeActivity16";
             activitybind4.Path = "UserName";
             workflowparameterbinding8.ParameterName = "P_USERNAME";
-            workflowparameterbinding8.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            workflowparameterbinding8.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind4);
             this.databaseActivity49.ParameterBindings.Add(workflowparameterbinding5);
             this.databaseActivity49.ParameterBindings.Add(workflowparameterbinding6);
             this.databaseActivity49.ParameterBindings.Add(workflowparameterbinding7);
@@ -262,7 +262,7 @@ namespace MIBERA
             activitybind5.Name = "MyWorkflow";
             activitybind5.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding9.ParameterName = "P_ID";
-            workflowparameterbinding9.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind5)));
+            workflowparameterbinding9.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind5);
             workflowparameterbinding10.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding10.Value = "4";
             workflowparameterbinding11.ParameterName = "P_NOTE";
@@ -270,7 +270,7 @@ namespace MIBERA
             activitybind6.Name = "employeeActivity17";
             activitybind6.Path = "UserName";
             workflowparameterbinding12.ParameterName = "P_USERNAME";
-            workflowparameterbinding12.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind6)));
+            workflowparameterbinding12.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind6);
             this.databaseActivity37.ParameterBindings.Add(workflowparameterbinding9);
             this.databaseActivity37.ParameterBindings.Add(workflowparameterbinding10);
             this.databaseActivity37.ParameterBindings.Add(workflowparameterbinding11);
@@ -290,7 +290,7 @@ namespace MIBERA
             activitybind7.Name = "MyWorkflow";
             activitybind7.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding13.ParameterName = "P_ID";
-            workflowparameterbinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind7)));
+            workflowparameterbinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind7);
             workflowparameterbinding14.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding14.Value = "0";
             workflowparameterbinding15.ParameterName = "P_NOTE";
@@ -298,7 +298,7 @@ namespace MIBERA
             activitybind8.Name = "employeeActivity17";
             activitybind8.Path = "UserName";
             workflowparameterbinding16.ParameterName = "P_USERNAME";
-            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind8)));
+            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind8);
             this.databaseActivity36.ParameterBindings.Add(workflowparameterbinding13);
             this.databaseActivity36.ParameterBindings.Add(workflowparameterbinding14);
             this.databaseActivity36.ParameterBindings.Add(workflowparameterbinding15);
@@ -322,7 +322,7 @@ namespace MIBERA
             activitybind9.Name = "MyWorkflow";
             activitybind9.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding17.ParameterName = "P_ID";
-            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind9)));
+            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind9);
             workflowparameterbinding18.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding18.Value = "4";
             workflowparameterbinding19.ParameterName = "P_NOTE";
@@ -330,7 +330,7 @@ namespace MIBERA
             activitybind10.Name = "employeeActivity15";
             activitybind10.Path = "UserName";
             workflowparameterbinding20.ParameterName = "P_USERNAME";
-            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind10)));
+            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind10);
             this.databaseActivity34.ParameterBindings.Add(workflowparameterbinding17);
             this.databaseActivity34.ParameterBindings.Add(workflowparameterbinding18);
             this.databaseActivity34.ParameterBindings.Add(workflowparameterbinding19);
@@ -350,7 +350,7 @@ namespace MIBERA
             activitybind11.Name = "MyWorkflow";
             activitybind11.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding21.ParameterName = "P_ID";
-            workflowparameterbinding21.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind11)));
+            workflowparameterbinding21.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind11);
             workflowparameterbinding22.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding22.Value = "0";
             workflowparameterbinding23.ParameterName = "P_NOTE";
@@ -358,7 +358,7 @@ namespace MIBERA
             activitybind12.Name = "employeeActivity15";
             activitybind12.Path = "UserName";
             workflowparameterbinding24.ParameterName = "P_USERNAME";
-            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind12)));
+            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind12);
             this.databaseActivity33.ParameterBindings.Add(workflowparameterbinding21);
             this.databaseActivity33.ParameterBindings.Add(workflowparameterbinding22);
             this.databaseActivity33.ParameterBindings.Add(workflowparameterbinding23);
@@ -378,7 +378,7 @@ namespace MIBERA
             activitybind13.Name = "MyWorkflow";
             activitybind13.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding25.ParameterName = "P_ID";
-            workflowparameterbinding25.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind13)));
+            workflowparameterbinding25.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind13);
             workflowparameterbinding26.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding26.Value = "4";
             workflowparameterbinding27.ParameterName = "P_NOTE";
@@ -386,7 +386,7 @@ namespace MIBERA
             activitybind14.Name = "managerActivity10";
             activitybind14.Path = "ManagerUserName";
             workflowparameterbinding28.ParameterName = "P_USERNAME";
-            workflowparameterbinding28.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind14)));
+            workflowparameterbinding28.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind14);
             this.databaseActivity87.ParameterBindings.Add(workflowparameterbinding25);
             this.databaseActivity87.ParameterBindings.Add(workflowparameterbinding26);
             this.databaseActivity87.ParameterBindings.Add(workflowparameterbinding27);
@@ -406,7 +406,7 @@ namespace MIBERA
             activitybind15.Name = "MyWorkflow";
             activitybind15.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding29.ParameterName = "P_ID";
-            workflowparameterbinding29.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind15)));
+            workflowparameterbinding29.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind15);
             workflowparameterbinding30.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding30.Value = "0";
             workflowparameterbinding31.ParameterName = "P_NOTE";
@@ -414,7 +414,7 @@ namespace MIBERA
             activitybind16.Name = "managerActivity10";
             activitybind16.Path = "ManagerUserName";
             workflowparameterbinding32.ParameterName = "P_USERNAME";
-            workflowparameterbinding32.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind16)));
+            workflowparameterbinding32.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind16);
             this.databaseActivity86.ParameterBindings.Add(workflowparameterbinding29);
             this.databaseActivity86.ParameterBindings.Add(workflowparameterbinding30);
             this.databaseActivity86.ParameterBindings.Add(workflowparameterbinding31);
@@ -451,13 +451,13 @@ namespace MIBERA
             activitybind17.Name = "MyWorkflow";
             activitybind17.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding36.ParameterName = "P_ID";
-            workflowparameterbinding36.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind17)));
+            workflowparameterbinding36.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind17);
             workflowparameterbinding37.ParameterName = "P_STP_ID";
             workflowparameterbinding37.Value = "6";
             activitybind18.Name = "employeeActivity14";
             activitybind18.Path = "UserName";
             workflowparameterbinding38.ParameterName = "P_USERNAME";
-            workflowparameterbinding38.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind18)));
+            workflowparameterbinding38.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind18);
             this.databaseActivity83.ParameterBindings.Add(workflowparameterbinding33);
             this.databaseActivity83.ParameterBindings.Add(workflowparameterbinding34);
             this.databaseActivity83.ParameterBindings.Add(workflowparameterbinding35);
@@ -479,7 +479,7 @@ namespace MIBERA
             activitybind19.Name = "MyWorkflow";
             activitybind19.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding39.ParameterName = "P_ID";
-            workflowparameterbinding39.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind19)));
+            workflowparameterbinding39.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind19);
             workflowparameterbinding40.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding40.Value = "1";
             workflowparameterbinding41.ParameterName = "P_NOTE";
@@ -487,7 +487,7 @@ namespace MIBERA
             activitybind20.Name = "employeeActivity14";
             activitybind20.Path = "UserName";
             workflowparameterbinding42.ParameterName = "P_USERNAME";
-            workflowparameterbinding42.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind20)));
+            workflowparameterbinding42.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind20);
             this.databaseActivity29.ParameterBindings.Add(workflowparameterbinding39);
             this.databaseActivity29.ParameterBindings.Add(workflowparameterbinding40);
             this.databaseActivity29.ParameterBindings.Add(workflowparameterbinding41);
@@ -517,7 +517,7 @@ namespace MIBERA
             activitybind21.Name = "MyWorkflow";
             activitybind21.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding43.ParameterName = "P_ID";
-            workflowparameterbinding43.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind21)));
+            workflowparameterbinding43.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind21);
             workflowparameterbinding44.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding44.Value = "4";
             workflowparameterbinding45.ParameterName = "P_NOTE";
@@ -525,7 +525,7 @@ namespace MIBERA
             activitybind22.Name = "employeeActivity12";
             activitybind22.Path = "UserName";
             workflowparameterbinding46.ParameterName = "P_USERNAME";
-            workflowparameterbinding46.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind22)));
+            workflowparameterbinding46.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind22);
             this.databaseActivity28.ParameterBindings.Add(workflowparameterbinding43);
             this.databaseActivity28.ParameterBindings.Add(workflowparameterbinding44);
             this.databaseActivity28.ParameterBindings.Add(workflowparameterbinding45);
@@ -545,7 +545,7 @@ namespace MIBERA
             activitybind23.Name = "MyWorkflow";
             activitybind23.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding47.ParameterName = "P_ID";
-            workflowparameterbinding47.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind23)));
+            workflowparameterbinding47.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind23);
             workflowparameterbinding48.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding48.Value = "0";
             workflowparameterbinding49.ParameterName = "P_NOTE";
@@ -553,7 +553,7 @@ namespace MIBERA
             activitybind24.Name = "employeeActivity12";
             activitybind24.Path = "UserName";
             workflowparameterbinding50.ParameterName = "P_USERNAME";
-            workflowparameterbinding50.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind24)));
+            workflowparameterbinding50.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind24);
             this.databaseActivity27.ParameterBindings.Add(workflowparameterbinding47);
             this.databaseActivity27.ParameterBindings.Add(workflowparameterbinding48);
             this.databaseActivity27.ParameterBindings.Add(workflowparameterbinding49);
@@ -577,7 +577,7 @@ namespace MIBERA
             activitybind25.Name = "MyWorkflow";
             activitybind25.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding51.ParameterName = "P_ID";
-            workflowparameterbinding51.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind25)));
+            workflowparameterbinding51.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind25);
             workflowparameterbinding52.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding52.Value = "4";
             workflowparameterbinding53.ParameterName = "P_NOTE";
@@ -585,7 +585,7 @@ namespace MIBERA
             activitybind26.Name = "employeeActivity13";
             activitybind26.Path = "UserName";
             workflowparameterbinding54.ParameterName = "P_USERNAME";
-            workflowparameterbinding54.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind26)));
+            workflowparameterbinding54.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind26);
             this.databaseActivity41.ParameterBindings.Add(workflowparameterbinding51);
             this.databaseActivity41.ParameterBindings.Add(workflowparameterbinding52);
             this.databaseActivity41.ParameterBindings.Add(workflowparameterbinding53);
@@ -605,7 +605,7 @@ namespace MIBERA
             activitybind27.Name = "MyWorkflow";
             activitybind27.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding55.ParameterName = "P_ID";
-            workflowparameterbinding55.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind27)));
+            workflowparameterbinding55.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind27);
             workflowparameterbinding56.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding56.Value = "0";
             workflowparameterbinding57.ParameterName = "P_NOTE";
@@ -613,7 +613,7 @@ namespace MIBERA
             activitybind28.Name = "employeeActivity13";
             activitybind28.Path = "UserName";
             workflowparameterbinding58.ParameterName = "P_USERNAME";
-            workflowparameterbinding58.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind28)));
+            workflowparameterbinding58.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind28);
             this.databaseActivity40.ParameterBindings.Add(workflowparameterbinding55);
             this.databaseActivity40.ParameterBindings.Add(workflowparameterbinding56);
             this.databaseActivity40.ParameterBindings.Add(workflowparameterbinding57);
@@ -637,7 +637,7 @@ namespace MIBERA
             activitybind29.Name = "MyWorkflow";
             activitybind29.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding59.ParameterName = "P_ID";
-            workflowparameterbinding59.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind29)));
+            workflowparameterbinding59.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind29);
             workflowparameterbinding60.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding60.Value = "4";
             workflowparameterbinding61.ParameterName = "P_NOTE";
@@ -645,7 +645,7 @@ namespace MIBERA
             activitybind30.Name = "employeeActivity10";
             activitybind30.Path = "UserName";
             workflowparameterbinding62.ParameterName = "P_USERNAME";
-            workflowparameterbinding62.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind30)));
+            workflowparameterbinding62.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind30);
             this.databaseActivity39.ParameterBindings.Add(workflowparameterbinding59);
             this.databaseActivity39.ParameterBindings.Add(workflowparameterbinding60);
             this.databaseActivity39.ParameterBindings.Add(workflowparameterbinding61);
@@ -665,7 +665,7 @@ namespace MIBERA
             activitybind31.Name = "MyWorkflow";
             activitybind31.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding63.ParameterName = "P_ID";
-            workflowparameterbinding63.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind31)));
+            workflowparameterbinding63.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind31);
             workflowparameterbinding64.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding64.Value = "0";
             workflowparameterbinding65.ParameterName = "P_NOTE";
@@ -673,7 +673,7 @@ namespace MIBERA
             activitybind32.Name = "employeeActivity10";
             activitybind32.Path = "UserName";
             workflowparameterbinding66.ParameterName = "P_USERNAME";
-            workflowparameterbinding66.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind32)));
+            workflowparameterbinding66.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind32);
             this.databaseActivity38.ParameterBindings.Add(workflowparameterbinding63);
             this.databaseActivity38.ParameterBindings.Add(workflowparameterbinding64);
             this.databaseActivity38.ParameterBindings.Add(workflowparameterbinding65);
@@ -693,7 +693,7 @@ namespace MIBERA
             activitybind33.Name = "MyWorkflow";
             activitybind33.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding67.ParameterName = "P_ID";
-            workflowparameterbinding67.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind33)));
+            workflowparameterbinding67.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind33);
             workflowparameterbinding68.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding68.Value = "4";
             workflowparameterbinding69.ParameterName = "P_NOTE";
@@ -701,7 +701,7 @@ namespace MIBERA
             activitybind34.Name = "managerActivity11";
             activitybind34.Path = "ManagerUserName";
             workflowparameterbinding70.ParameterName = "P_USERNAME";
-            workflowparameterbinding70.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind34)));
+            workflowparameterbinding70.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind34);
             this.databaseActivity95.ParameterBindings.Add(workflowparameterbinding67);
             this.databaseActivity95.ParameterBindings.Add(workflowparameterbinding68);
             this.databaseActivity95.ParameterBindings.Add(workflowparameterbinding69);
@@ -721,7 +721,7 @@ namespace MIBERA
             activitybind35.Name = "MyWorkflow";
             activitybind35.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding71.ParameterName = "P_ID";
-            workflowparameterbinding71.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind35)));
+            workflowparameterbinding71.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind35);
             workflowparameterbinding72.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding72.Value = "0";
             workflowparameterbinding73.ParameterName = "P_NOTE";
@@ -729,7 +729,7 @@ namespace MIBERA
             activitybind36.Name = "managerActivity11";
             activitybind36.Path = "ManagerUserName";
             workflowparameterbinding74.ParameterName = "P_USERNAME";
-            workflowparameterbinding74.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind36)));
+            workflowparameterbinding74.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind36);
             this.databaseActivity94.ParameterBindings.Add(workflowparameterbinding71);
             this.databaseActivity94.ParameterBindings.Add(workflowparameterbinding72);
             this.databaseActivity94.ParameterBindings.Add(workflowparameterbinding73);
@@ -766,13 +766,13 @@ namespace MIBERA
             activitybind37.Name = "MyWorkflow";
             activitybind37.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding78.ParameterName = "P_ID";
-            workflowparameterbinding78.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind37)));
+            workflowparameterbinding78.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind37);
             workflowparameterbinding79.ParameterName = "P_STP_ID";
             workflowparameterbinding79.Value = "6";
             activitybind38.Name = "employeeActivity9";
             activitybind38.Path = "UserName";
             workflowparameterbinding80.ParameterName = "P_USERNAME";
-            workflowparameterbinding80.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind38)));
+            workflowparameterbinding80.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind38);
             this.databaseActivity96.ParameterBindings.Add(workflowparameterbinding75);
             this.databaseActivity96.ParameterBindings.Add(workflowparameterbinding76);
             this.databaseActivity96.ParameterBindings.Add(workflowparameterbinding77);
@@ -794,7 +794,7 @@ namespace MIBERA
             activitybind39.Name = "MyWorkflow";
             activitybind39.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding81.ParameterName = "P_ID";
-            workflowparameterbinding81.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind39)));
+            workflowparameterbinding81.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind39);
             workflowparameterbinding82.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding82.Value = "1";
             workflowparameterbinding83.ParameterName = "P_NOTE";
@@ -802,7 +802,7 @@ namespace MIBERA
             activitybind40.Name = "employeeActivity9";
             activitybind40.Path = "UserName";
             workflowparameterbinding84.ParameterName = "P_USERNAME";
-            workflowparameterbinding84.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind40)));
+            workflowparameterbinding84.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind40);
             this.databaseActivity7.ParameterBindings.Add(workflowparameterbinding81);
             this.databaseActivity7.ParameterBindings.Add(workflowparameterbinding82);
             this.databaseActivity7.ParameterBindings.Add(workflowparameterbinding83);
@@ -828,7 +828,7 @@ namespace MIBERA
             activitybind41.Name = "MyWorkflow";
             activitybind41.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding85.ParameterName = "P_ID";
-            workflowparameterbinding85.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind41)));
+            workflowparameterbinding85.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind41);
             workflowparameterbinding86.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding86.Value = "4";
             workflowparameterbinding87.ParameterName = "P_NOTE";
@@ -836,7 +836,7 @@ namespace MIBERA
             activitybind42.Name = "employeeActivity1";
             activitybind42.Path = "UserName";
             workflowparameterbinding88.ParameterName = "P_USERNAME";
-            workflowparameterbinding88.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind42)));
+            workflowparameterbinding88.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind42);
             this.databaseActivity5.ParameterBindings.Add(workflowparameterbinding85);
             this.databaseActivity5.ParameterBindings.Add(workflowparameterbinding86);
             this.databaseActivity5.ParameterBindings.Add(workflowparameterbinding87);
@@ -856,7 +856,7 @@ namespace MIBERA
             activitybind43.Name = "MyWorkflow";
             activitybind43.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding89.ParameterName = "P_ID";
-            workflowparameterbinding89.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind43)));
+            workflowparameterbinding89.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind43);
             workflowparameterbinding90.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding90.Value = "0";
             workflowparameterbinding91.ParameterName = "P_NOTE";
@@ -864,7 +864,7 @@ namespace MIBERA
             activitybind44.Name = "employeeActivity1";
             activitybind44.Path = "UserName";
             workflowparameterbinding92.ParameterName = "P_USERNAME";
-            workflowparameterbinding92.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind44)));
+            workflowparameterbinding92.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind44);
             this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding89);
             this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding90);
             this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding91);
@@ -884,7 +884,7 @@ namespace MIBERA
             activitybind45.Name = "MyWorkflow";
             activitybind45.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding93.ParameterName = "P_ID";
-            workflowparameterbinding93.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind45)));
+            workflowparameterbinding93.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind45);
             workflowparameterbinding94.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding94.Value = "4";
             workflowparameterbinding95.ParameterName = "P_NOTE";
@@ -892,7 +892,7 @@ namespace MIBERA
             activitybind46.Name = "managerActivity9";
             activitybind46.Path = "ManagerUserName";
             workflowparameterbinding96.ParameterName = "P_USERNAME";
-            workflowparameterbinding96.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind46)));
+            workflowparameterbinding96.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind46);
             this.databaseActivity76.ParameterBindings.Add(workflowparameterbinding93);
             this.databaseActivity76.ParameterBindings.Add(workflowparameterbinding94);
             this.databaseActivity76.ParameterBindings.Add(workflowparameterbinding95);
@@ -912,7 +912,7 @@ namespace MIBERA
             activitybind47.Name = "MyWorkflow";
             activitybind47.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding97.ParameterName = "P_ID";
-            workflowparameterbinding97.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind47)));
+            workflowparameterbinding97.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind47);
             workflowparameterbinding98.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding98.Value = "0";
             workflowparameterbinding99.ParameterName = "P_NOTE";
@@ -920,7 +920,7 @@ namespace MIBERA
             activitybind48.Name = "managerActivity9";
             activitybind48.Path = "ManagerUserName";
             workflowparameterbinding100.ParameterName = "P_USERNAME";
-            workflowparameterbinding100.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind48)));
+            workflowparameterbinding100.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind48);
             this.databaseActivity75.ParameterBindings.Add(workflowparameterbinding97);
             this.databaseActivity75.ParameterBindings.Add(workflowparameterbinding98);
             this.databaseActivity75.ParameterBindings.Add(workflowparameterbinding99);
@@ -940,7 +940,7 @@ namespace MIBERA
             activitybind49.Name = "MyWorkflow";
             activitybind49.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding101.ParameterName = "P_ID";
-            workflowparameterbinding101.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind49)));
+            workflowparameterbinding101.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind49);
             workflowparameterbinding102.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding102.Value = "4";
             workflowparameterbinding103.ParameterName = "P_NOTE";
@@ -948,7 +948,7 @@ namespace MIBERA
             activitybind50.Name = "employeeActivity5";
             activitybind50.Path = "UserName";
             workflowparameterbinding104.ParameterName = "P_USERNAME";
-            workflowparameterbinding104.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind50)));
+            workflowparameterbinding104.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind50);
             this.databaseActivity20.ParameterBindings.Add(workflowparameterbinding101);
             this.databaseActivity20.ParameterBindings.Add(workflowparameterbinding102);
             this.databaseActivity20.ParameterBindings.Add(workflowparameterbinding103);

@@ -85,7 +85,7 @@ namespace MIBERA
             this.managerActivity7.ManagerUserName = null;
             this.managerActivity7.Name = "managerActivity7";
             this.managerActivity7.Position = "342-Department Manager";
-            this.managerActivity7.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            this.managerActivity7.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind1);
             // initiatorActivity7
             this.initiatorActivity7.Name = "initiatorActivity7";
             // ifElseActivity7
@@ -116,13 +116,13 @@ namespace MIBERA
             activitybind2.Name = "MyWorkflow";
             activitybind2.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding4.ParameterName = "P_ID";
-            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind2);
             workflowparameterbinding5.ParameterName = "P_STP_ID";
             workflowparameterbinding5.Value = "6";
             activitybind3.Name = "employeeActivity4";
             activitybind3.Path = "UserName";
             workflowparameterbinding6.ParameterName = "P_USERNAME";
-            workflowparameterbinding6.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            workflowparameterbinding6.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind3);
             this.databaseActivity106.ParameterBindings.Add(workflowparameterbinding1);
             this.databaseActivity106.ParameterBindings.Add(workflowparameterbinding2);
             this.databaseActivity106.ParameterBindings.Add(workflowparameterbinding3);
@@ -144,7 +144,7 @@ namespace MIBERA
             activitybind4.Name = "MyWorkflow";
             activitybind4.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding7.ParameterName = "P_ID";
-            workflowparameterbinding7.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            workflowparameterbinding7.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind4);
             workflowparameterbinding8.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding8.Value = "1";
             workflowparameterbinding9.ParameterName = "P_NOTE";
@@ -152,7 +152,7 @@ namespace MIBERA
             activitybind5.Name = "employeeActivity4";
             activitybind5.Path = "UserName";
             workflowparameterbinding10.ParameterName = "P_USERNAME";
-            workflowparameterbinding10.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind5)));
+            workflowparameterbinding10.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind5);
             this.databaseActivity15.ParameterBindings.Add(workflowparameterbinding7);
             this.databaseActivity15.ParameterBindings.Add(workflowparameterbinding8);
             this.databaseActivity15.ParameterBindings.Add(workflowparameterbinding9);
@@ -175,7 +175,7 @@ namespace MIBERA
             this.managerActivity6.ManagerUserName = null;
             this.managerActivity6.Name = "managerActivity6";
             this.managerActivity6.Position = "342-Department Manager";
-            this.managerActivity6.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind6)));
+            this.managerActivity6.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind6);
             // initiatorActivity3
             this.initiatorActivity3.Name = "initiatorActivity3";
             // ifElseActivity6
@@ -206,13 +206,13 @@ namespace MIBERA
             activitybind7.Name = "MyWorkflow";
             activitybind7.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding14.ParameterName = "P_ID";
-            workflowparameterbinding14.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind7)));
+            workflowparameterbinding14.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind7);
             workflowparameterbinding15.ParameterName = "P_STP_ID";
             workflowparameterbinding15.Value = "6";
             activitybind8.Name = "employeeActivity2";
             activitybind8.Path = "UserName";
             workflowparameterbinding16.ParameterName = "P_USERNAME";
-            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind8)));
+            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind8);
             this.databaseActivity105.ParameterBindings.Add(workflowparameterbinding11);
             this.databaseActivity105.ParameterBindings.Add(workflowparameterbinding12);
             this.databaseActivity105.ParameterBindings.Add(workflowparameterbinding13);
@@ -234,7 +234,7 @@ namespace MIBERA
             activitybind9.Name = "MyWorkflow";
             activitybind9.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding17.ParameterName = "P_ID";
-            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind9)));
+            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind9);
             workflowparameterbinding18.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding18.Value = "1";
             workflowparameterbinding19.ParameterName = "P_NOTE";
@@ -242,7 +242,7 @@ namespace MIBERA
             activitybind10.Name = "employeeActivity2";
             activitybind10.Path = "UserName";
             workflowparameterbinding20.ParameterName = "P_USERNAME";
-            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind10)));
+            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind10);
             this.databaseActivity10.ParameterBindings.Add(workflowparameterbinding17);
             this.databaseActivity10.ParameterBindings.Add(workflowparameterbinding18);
             this.databaseActivity10.ParameterBindings.Add(workflowparameterbinding19);
@@ -276,7 +276,7 @@ namespace MIBERA
             this.managerActivity3.ManagerUserName = null;
             this.managerActivity3.Name = "managerActivity3";
             this.managerActivity3.Position = "342-Department Manager";
-            this.managerActivity3.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind11)));
+            this.managerActivity3.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind11);
             // ifElseActivity18
             this.ifElseActivity18.Activities.Add(this.ifElseBranchActivity37);
             this.ifElseActivity18.Activities.Add(this.ifElseBranchActivity38);
@@ -609,7 +609,7 @@ namespace MIBERA
             this.managerActivity5.ManagerUserName = null;
             this.managerActivity5.Name = "managerActivity5";
             this.managerActivity5.Position = "342-Department Manager";
-            this.managerActivity5.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind12)));
+            this.managerActivity5.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind12);
             // initiatorActivity5
             this.initiatorActivity5.Name = "initiatorActivity5";
             // ifElseActivity4
@@ -636,19 +636,19 @@ namespace MIBERA
             activitybind13.Name = "MyWorkflow";
             activitybind13.Path = "wfDropDownList13137Value";
             workflowparameterbinding22.ParameterName = "CRG_BRN_ID";
-            workflowparameterbinding22.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind13)));
+            workflowparameterbinding22.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind13);
             workflowparameterbinding23.ParameterName = "CRG_COM_ID";
             workflowparameterbinding23.Value = "1";
             activitybind14.Name = "MyWorkflow";
             activitybind14.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding24.ParameterName = "P_ID";
-            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind14)));
+            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind14);
             workflowparameterbinding25.ParameterName = "P_STP_ID";
             workflowparameterbinding25.Value = "6";
             activitybind15.Name = "employeeActivity3";
             activitybind15.Path = "UserName";
             workflowparameterbinding26.ParameterName = "P_USERNAME";
-            workflowparameterbinding26.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind15)));
+            workflowparameterbinding26.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind15);
             this.databaseActivity74.ParameterBindings.Add(workflowparameterbinding21);
             this.databaseActivity74.ParameterBindings.Add(workflowparameterbinding22);
             this.databaseActivity74.ParameterBindings.Add(workflowparameterbinding23);
@@ -673,7 +673,7 @@ namespace MIBERA
             this.managerActivity4.ManagerUserName = null;
             this.managerActivity4.Name = "managerActivity4";
             this.managerActivity4.Position = "342-Department Manager";
-            this.managerActivity4.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind16)));
+            this.managerActivity4.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind16);
             // initiatorActivity4
             this.initiatorActivity4.Name = "initiatorActivity4";
             // ifElseActivity3
@@ -700,19 +700,19 @@ namespace MIBERA
             activitybind17.Name = "MyWorkflow";
             activitybind17.Path = "wfDropDownList13137Value";
             workflowparameterbinding28.ParameterName = "CRG_BRN_ID";
-            workflowparameterbinding28.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind17)));
+            workflowparameterbinding28.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind17);
             workflowparameterbinding29.ParameterName = "CRG_COM_ID";
             workflowparameterbinding29.Value = "1";
             activitybind18.Name = "MyWorkflow";
             activitybind18.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding30.ParameterName = "P_ID";
-            workflowparameterbinding30.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind18)));
+            workflowparameterbinding30.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind18);
             workflowparameterbinding31.ParameterName = "P_STP_ID";
             workflowparameterbinding31.Value = "6";
             activitybind19.Name = "positionActivity1";
             activitybind19.Path = "UserName";
             workflowparameterbinding32.ParameterName = "P_USERNAME";
-            workflowparameterbinding32.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind19)));
+            workflowparameterbinding32.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind19);
             this.databaseActivity109.ParameterBindings.Add(workflowparameterbinding27);
             this.databaseActivity109.ParameterBindings.Add(workflowparameterbinding28);
             this.databaseActivity109.ParameterBindings.Add(workflowparameterbinding29);
@@ -766,7 +766,7 @@ namespace MIBERA
             this.managerActivity12.ManagerUserName = null;
             this.managerActivity12.Name = "managerActivity12";
             this.managerActivity12.Position = "342-Department Manager";
-            this.managerActivity12.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind20)));
+            this.managerActivity12.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind20);
             // ifElseActivity32
             this.ifElseActivity32.Activities.Add(this.ifElseBranchActivity67);
             this.ifElseActivity32.Activities.Add(this.ifElseBranchActivity68);

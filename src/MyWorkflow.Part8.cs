@@ -145,13 +145,13 @@ namespace MIBERA
             activitybind1.Name = "MyWorkflow";
             activitybind1.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding4.ParameterName = "P_ID";
-            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind1);
             workflowparameterbinding5.ParameterName = "P_STP_ID";
             workflowparameterbinding5.Value = "6";
             activitybind2.Name = "MyWorkflow";
             activitybind2.Path = "Initiator";
             workflowparameterbinding6.ParameterName = "P_USERNAME";
-            workflowparameterbinding6.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            workflowparameterbinding6.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind2);
             this.databaseActivity111.ParameterBindings.Add(workflowparameterbinding1);
             this.databaseActivity111.ParameterBindings.Add(workflowparameterbinding2);
             this.databaseActivity111.ParameterBindings.Add(workflowparameterbinding3);
@@ -173,7 +173,7 @@ namespace MIBERA
             activitybind3.Name = "MyWorkflow";
             activitybind3.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding7.ParameterName = "P_ID";
-            workflowparameterbinding7.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            workflowparameterbinding7.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind3);
             workflowparameterbinding8.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding8.Value = "0";
             workflowparameterbinding9.ParameterName = "P_NOTE";
@@ -181,7 +181,7 @@ namespace MIBERA
             activitybind4.Name = "MyWorkflow";
             activitybind4.Path = "Initiator";
             workflowparameterbinding10.ParameterName = "P_USERNAME";
-            workflowparameterbinding10.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            workflowparameterbinding10.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind4);
             this.databaseActivity110.ParameterBindings.Add(workflowparameterbinding7);
             this.databaseActivity110.ParameterBindings.Add(workflowparameterbinding8);
             this.databaseActivity110.ParameterBindings.Add(workflowparameterbinding9);
@@ -246,13 +246,13 @@ namespace MIBERA
             activitybind5.Name = "MyWorkflow";
             activitybind5.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding14.ParameterName = "P_ID";
-            workflowparameterbinding14.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind5)));
+            workflowparameterbinding14.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind5);
             workflowparameterbinding15.ParameterName = "P_STP_ID";
             workflowparameterbinding15.Value = "6";
             activitybind6.Name = "MyWorkflow";
             activitybind6.Path = "Initiator";
             workflowparameterbinding16.ParameterName = "P_USERNAME";
-            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind6)));
+            workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind6);
             this.databaseActivity68.ParameterBindings.Add(workflowparameterbinding11);
             this.databaseActivity68.ParameterBindings.Add(workflowparameterbinding12);
             this.databaseActivity68.ParameterBindings.Add(workflowparameterbinding13);
@@ -274,7 +274,7 @@ namespace MIBERA
             activitybind7.Name = "MyWorkflow";
             activitybind7.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding17.ParameterName = "P_ID";
-            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind7)));
+            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind7);
             workflowparameterbinding18.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding18.Value = "0";
             workflowparameterbinding19.ParameterName = "P_NOTE";
@@ -282,7 +282,7 @@ namespace MIBERA
             activitybind8.Name = "MyWorkflow";
             activitybind8.Path = "Initiator";
             workflowparameterbinding20.ParameterName = "P_USERNAME";
-            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind8)));
+            workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind8);
             this.databaseActivity64.ParameterBindings.Add(workflowparameterbinding17);
             this.databaseActivity64.ParameterBindings.Add(workflowparameterbinding18);
             this.databaseActivity64.ParameterBindings.Add(workflowparameterbinding19);
@@ -337,7 +337,7 @@ namespace MIBERA
             this.managerActivity10.ManagerUserName = null;
             this.managerActivity10.Name = "managerActivity10";
             this.managerActivity10.Position = "342-Department Manager";
-            this.managerActivity10.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind9)));
+            this.managerActivity10.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind9);
             // ifElseActivity28
             this.ifElseActivity28.Activities.Add(this.ifElseBranchActivity58);
             this.ifElseActivity28.Activities.Add(this.ifElseBranchActivity59);
@@ -360,13 +360,13 @@ namespace MIBERA
             activitybind10.Name = "MyWorkflow";
             activitybind10.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding24.ParameterName = "P_ID";
-            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind10)));
+            workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind10);
             workflowparameterbinding25.ParameterName = "P_STP_ID";
             workflowparameterbinding25.Value = "6";
             activitybind11.Name = "MyWorkflow";
             activitybind11.Path = "Initiator";
             workflowparameterbinding26.ParameterName = "P_USERNAME";
-            workflowparameterbinding26.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind11)));
+            workflowparameterbinding26.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind11);
             this.databaseActivity69.ParameterBindings.Add(workflowparameterbinding21);
             this.databaseActivity69.ParameterBindings.Add(workflowparameterbinding22);
             this.databaseActivity69.ParameterBindings.Add(workflowparameterbinding23);
@@ -388,7 +388,7 @@ namespace MIBERA
             activitybind12.Name = "MyWorkflow";
             activitybind12.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding27.ParameterName = "P_ID";
-            workflowparameterbinding27.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind12)));
+            workflowparameterbinding27.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind12);
             workflowparameterbinding28.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding28.Value = "0";
             workflowparameterbinding29.ParameterName = "P_NOTE";
@@ -396,7 +396,7 @@ namespace MIBERA
             activitybind13.Name = "MyWorkflow";
             activitybind13.Path = "Initiator";
             workflowparameterbinding30.ParameterName = "P_USERNAME";
-            workflowparameterbinding30.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind13)));
+            workflowparameterbinding30.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind13);
             this.databaseActivity65.ParameterBindings.Add(workflowparameterbinding27);
             this.databaseActivity65.ParameterBindings.Add(workflowparameterbinding28);
             this.databaseActivity65.ParameterBindings.Add(workflowparameterbinding29);
@@ -442,7 +442,7 @@ namespace MIBERA
             this.managerActivity11.ManagerUserName = null;
             this.managerActivity11.Name = "managerActivity11";
             this.managerActivity11.Position = "342-Department Manager";
-            this.managerActivity11.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind14)));
+            this.managerActivity11.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind14);
             // ifElseActivity30
             this.ifElseActivity30.Activities.Add(this.ifElseBranchActivity62);
             this.ifElseActivity30.Activities.Add(this.ifElseBranchActivity63);
@@ -465,13 +465,13 @@ namespace MIBERA
             activitybind15.Name = "MyWorkflow";
             activitybind15.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding34.ParameterName = "P_ID";
-            workflowparameterbinding34.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind15)));
+            workflowparameterbinding34.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind15);
             workflowparameterbinding35.ParameterName = "P_STP_ID";
             workflowparameterbinding35.Value = "6";
             activitybind16.Name = "MyWorkflow";
             activitybind16.Path = "Initiator";
             workflowparameterbinding36.ParameterName = "P_USERNAME";
-            workflowparameterbinding36.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind16)));
+            workflowparameterbinding36.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind16);
             this.databaseActivity70.ParameterBindings.Add(workflowparameterbinding31);
             this.databaseActivity70.ParameterBindings.Add(workflowparameterbinding32);
             this.databaseActivity70.ParameterBindings.Add(workflowparameterbinding33);
@@ -493,7 +493,7 @@ namespace MIBERA
             activitybind17.Name = "MyWorkflow";
             activitybind17.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding37.ParameterName = "P_ID";
-            workflowparameterbinding37.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind17)));
+            workflowparameterbinding37.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind17);
             workflowparameterbinding38.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding38.Value = "0";
             workflowparameterbinding39.ParameterName = "P_NOTE";
@@ -501,7 +501,7 @@ namespace MIBERA
             activitybind18.Name = "MyWorkflow";
             activitybind18.Path = "Initiator";
             workflowparameterbinding40.ParameterName = "P_USERNAME";
-            workflowparameterbinding40.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind18)));
+            workflowparameterbinding40.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind18);
             this.databaseActivity66.ParameterBindings.Add(workflowparameterbinding37);
             this.databaseActivity66.ParameterBindings.Add(workflowparameterbinding38);
             this.databaseActivity66.ParameterBindings.Add(workflowparameterbinding39);
@@ -529,7 +529,7 @@ namespace MIBERA
             this.managerActivity9.ManagerUserName = null;
             this.managerActivity9.Name = "managerActivity9";
             this.managerActivity9.Position = "342-Department Manager";
-            this.managerActivity9.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind19)));
+            this.managerActivity9.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind19);
             // databaseActivity63
             this.databaseActivity63.CommandText = "WFL_REQUISITIONS_UPDATE_NEW";
             connectionstring9.ConnectionStringText = "DATA SOURCE=erp-db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
@@ -548,13 +548,13 @@ namespace MIBERA
             activitybind20.Name = "MyWorkflow";
             activitybind20.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding44.ParameterName = "P_ID";
-            workflowparameterbinding44.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind20)));
+            workflowparameterbinding44.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind20);
             workflowparameterbinding45.ParameterName = "P_STP_ID";
             workflowparameterbinding45.Value = "6";
             activitybind21.Name = "MyWorkflow";
             activitybind21.Path = "Initiator";
             workflowparameterbinding46.ParameterName = "P_USERNAME";
-            workflowparameterbinding46.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind21)));
+            workflowparameterbinding46.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind21);
             this.databaseActivity63.ParameterBindings.Add(workflowparameterbinding41);
             this.databaseActivity63.ParameterBindings.Add(workflowparameterbinding42);
             this.databaseActivity63.ParameterBindings.Add(workflowparameterbinding43);
@@ -576,7 +576,7 @@ namespace MIBERA
             activitybind22.Name = "MyWorkflow";
             activitybind22.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding47.ParameterName = "P_ID";
-            workflowparameterbinding47.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind22)));
+            workflowparameterbinding47.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind22);
             workflowparameterbinding48.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding48.Value = "0";
             workflowparameterbinding49.ParameterName = "P_NOTE";
@@ -584,7 +584,7 @@ namespace MIBERA
             activitybind23.Name = "MyWorkflow";
             activitybind23.Path = "Initiator";
             workflowparameterbinding50.ParameterName = "P_USERNAME";
-            workflowparameterbinding50.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind23)));
+            workflowparameterbinding50.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind23);
             this.databaseActivity62.ParameterBindings.Add(workflowparameterbinding47);
             this.databaseActivity62.ParameterBindings.Add(workflowparameterbinding48);
             this.databaseActivity62.ParameterBindings.Add(workflowparameterbinding49);
@@ -641,11 +641,11 @@ namespace MIBERA
             activitybind24.Name = "MyWorkflow";
             activitybind24.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding51.ParameterName = "P_ID";
-            workflowparameterbinding51.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind24)));
+            workflowparameterbinding51.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind24);
             activitybind25.Name = "MyWorkflow";
             activitybind25.Path = "Initiator";
             workflowparameterbinding52.ParameterName = "P_USERNAME";
-            workflowparameterbinding52.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind25)));
+            workflowparameterbinding52.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind25);
             this.WebService.ParameterBindings.Add(workflowparameterbinding51);
             this.WebService.ParameterBindings.Add(workflowparameterbinding52);
             this.WebService.Url = "http://erp-ws.example/RequisitionService.asmx";
@@ -667,13 +667,13 @@ namespace MIBERA
             activitybind26.Name = "MyWorkflow";
             activitybind26.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding56.ParameterName = "P_ID";
-            workflowparameterbinding56.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind26)));
+            workflowparameterbinding56.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind26);
             workflowparameterbinding57.ParameterName = "P_STP_ID";
             workflowparameterbinding57.Value = "6";
             activitybind27.Name = "MyWorkflow";
             activitybind27.Path = "Initiator";
             workflowparameterbinding58.ParameterName = "P_USERNAME";
-            workflowparameterbinding58.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind27)));
+            workflowparameterbinding58.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind27);
             this.databaseActivity71.ParameterBindings.Add(workflowparameterbinding53);
             this.databaseActivity71.ParameterBindings.Add(workflowparameterbinding54);
             this.databaseActivity71.ParameterBindings.Add(workflowparameterbinding55);
@@ -695,7 +695,7 @@ namespace MIBERA
             activitybind28.Name = "MyWorkflow";
             activitybind28.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding59.ParameterName = "P_ID";
-            workflowparameterbinding59.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind28)));
+            workflowparameterbinding59.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind28);
             workflowparameterbinding60.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding60.Value = "0";
             workflowparameterbinding61.ParameterName = "P_NOTE";
@@ -703,7 +703,7 @@ namespace MIBERA
             activitybind29.Name = "MyWorkflow";
             activitybind29.Path = "Initiator";
             workflowparameterbinding62.ParameterName = "P_USERNAME";
-            workflowparameterbinding62.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind29)));
+            workflowparameterbinding62.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind29);
             this.databaseActivity67.ParameterBindings.Add(workflowparameterbinding59);
             this.databaseActivity67.ParameterBindings.Add(workflowparameterbinding60);
             this.databaseActivity67.ParameterBindings.Add(workflowparameterbinding61);
@@ -835,19 +835,19 @@ namespace MIBERA
             activitybind30.Name = "MyWorkflow";
             activitybind30.Path = "wfDropDownList13137Value";
             workflowparameterbinding64.ParameterName = "CRG_BRN_ID";
-            workflowparameterbinding64.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind30)));
+            workflowparameterbinding64.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind30);
             workflowparameterbinding65.ParameterName = "CRG_COM_ID";
             workflowparameterbinding65.Value = "1";
             activitybind31.Name = "MyWorkflow";
             activitybind31.Path = "ctrlRequisitonNumberTBValue";
             workflowparameterbinding66.ParameterName = "P_ID";
-            workflowparameterbinding66.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind31)));
+            workflowparameterbinding66.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind31);
             workflowparameterbinding67.ParameterName = "P_STP_ID";
             workflowparameterbinding67.Value = "6";
             activitybind32.Name = "positionActivity2";
             activitybind32.Path = "UserName";
             workflowparameterbinding68.ParameterName = "P_USERNAME";
-            workflowparameterbinding68.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind32)));
+            workflowparameterbinding68.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind32);
             this.databaseActivity14.ParameterBindings.Add(workflowparameterbinding63);
             this.databaseActivity14.ParameterBindings.Add(workflowparameterbinding64);
             this.databaseActivity14.ParameterBindings.Add(workflowparameterbinding65);
@@ -860,7 +860,7 @@ namespace MIBERA
             activitybind33.Name = "positionActivity2";
             activitybind33.Path = "UserName";
             this.assignDocumentActivity1.Name = "assignDocumentActivity1";
-            this.assignDocumentActivity1.SetBinding(MIBERA.Workflow.Activities.AssignDocumentActivity.UserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind33)));
+            this.assignDocumentActivity1.SetBinding(MIBERA.Workflow.Activities.AssignDocumentActivity.UserNameProperty, activitybind33);
             // positionActivity2
             this.positionActivity2.Name = "positionActivity2";
             this.positionActivity2.Position = "216-Purchasing Officer";
@@ -892,7 +892,7 @@ namespace MIBERA
             activitybind34.Name = "MyWorkflow";
             activitybind34.Path = "Document";
             this.importPageActivity1.Name = "importPageActivity1";
-            this.importPageActivity1.SetBinding(MIBERA.Workflow.Activities.ImportPageActivity.DocumentProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind34)));
+            this.importPageActivity1.SetBinding(MIBERA.Workflow.Activities.ImportPageActivity.DocumentProperty, activitybind34);
             // MyWorkflow
             this.Activities.Add(this.importPageActivity1);
             this.Activities.Add(this.ifElseActivity10);
